@@ -1,0 +1,11 @@
+using System.Data.SqlClient;
+
+/// <summary>
+/// Plain data holder for one usertbl row: id, name, address.
+/// </summary>
+public class PAL
+{
+    public int id { get; set; }
+    public string name { get; set; }
+    public string address { get; set; }
+}
