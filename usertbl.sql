@@ -1,0 +1,1 @@
+create table usertbl (id integer primary key, name text, address text);
