@@ -19,7 +19,13 @@ public class DAL
         cmd.Parameters.AddWithValue("@address", param[1]);
         // Connection opens per insert and closes afterward.
         sqlcon.Open();
-        cmd.ExecuteNonQuery();
-        sqlcon.Close();
+        try
+        {
+            cmd.ExecuteNonQuery();
+        }
+        finally
+        {
+            sqlcon.Close();
+        }
     }
 }
