@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-
 /// <summary>
 /// Plain data holder for one usertbl row: id, name, address.
 /// </summary>
