@@ -5,7 +5,7 @@ public class DAL
 {
     //object for connection
     SqlConnection sqlcon = new SqlConnection(ConfigurationManager.ConnectionStrings["conn"].ConnectionString);
-    SqlCommand cmd = new SqlCommand();
+    SqlCommand cmd;
 
     //for insert
 

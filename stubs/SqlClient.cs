@@ -12,10 +12,6 @@ public class SqlConnection : SqliteConnection
 
 public class SqlCommand : SqliteCommand
 {
-    public SqlCommand()
-    {
-    }
-
     public SqlCommand(string commandText, SqlConnection connection) : base(commandText, connection)
     {
     }
